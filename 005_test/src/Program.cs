@@ -13,8 +13,7 @@ namespace test
             {
                 if (chartab[i] >= 'a' && chartab[i] <= 'z')
                 {
-                    // The -97 and +97 cancel, so this just adds decallage.
-                    chartab[i] += (char)(-97 + decallage + 97);
+                    chartab[i] += (char)decallage;
                     if (chartab[i] > 'z')
                     {
                         // 122 - 96 = 26 moves back one alphabet: 'z' + 1 = 123 becomes 97, 'a'.
@@ -23,7 +22,7 @@ namespace test
                 }
                 else if (chartab[i] >= 'A' && chartab[i] <= 'Z')
                 {
-                    chartab[i] += (char)(-65 + decallage + 65);
+                    chartab[i] += (char)decallage;
                     if (chartab[i] > 'Z')
                     {
                         // 90 - 64 = 26: 'Z' + 1 = 91 becomes 65, 'A'.
@@ -32,7 +31,7 @@ namespace test
                 }
                 else if (chartab[i] >= '0' && chartab[i] <= '9')
                 {
-                    chartab[i] += (char)(-48 + decallage + 48);
+                    chartab[i] += (char)decallage;
                     if (chartab[i] > '9')
                     {
                         // 57 - 47 = 10: '9' + 1 = 58 becomes 48, '0'.
@@ -55,7 +54,7 @@ namespace test
             {
                 if (couple[i] >= 'a' && couple[i] <= 'z')
                 {
-                    couple[i] += (char)(-97 + decallage + 97);
+                    couple[i] += (char)decallage;
                     if (couple[i] > 'z')
                     {
                         couple[i] = (char)(couple[i] - 122 + 96);
@@ -63,7 +62,7 @@ namespace test
                 }
                 else if (couple[i] >= 'A' && couple[i] <= 'Z')
                 {
-                    couple[i] += (char)(-65 + decallage + 65);
+                    couple[i] += (char)decallage;
                     if (couple[i] > 'Z')
                     {
                         couple[i] = (char)(couple[i] - 90 + 64);
@@ -71,7 +70,7 @@ namespace test
                 }
                 else if (couple[i] >= '0' && couple[i] <= '9')
                 {
-                    couple[i] += (char)(-48 + decallage + 48);
+                    couple[i] += (char)decallage;
                     if (couple[i] > '9')
                     {
                         couple[i] = (char)(couple[i] - 57 + 47);
