@@ -1,5 +1,4 @@
 using System;
-using System.Numerics;
 
 namespace PPCM
 {
@@ -20,8 +19,8 @@ namespace PPCM
             }
             // b holds the GCD here, so 60*168/12 = 840; multiplying first can overflow int for
             // large inputs.
-            int somme = v1 * v2 / b;
-            Console.Write("le ppcm est : " + somme);
+            int ppcm = v1 * v2 / b;
+            Console.Write("le ppcm est : " + ppcm);
             Console.Read();
         }
     }
