@@ -11,8 +11,8 @@ namespace DecimalHexa
             int fromBase = 16, toBase = 10;
 
             // using the Convert class
-            string result1 = Convert.ToString(Convert.ToInt32(hex, fromBase), toBase);
-            Console.Write(result1);
+            string result = Convert.ToString(Convert.ToInt32(hex, fromBase), toBase);
+            Console.Write(result);
             // Blocks on input so the console window stays open.
             Console.Read();
         }
