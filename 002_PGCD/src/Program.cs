@@ -9,7 +9,7 @@ namespace PGCD {
             // Algo d'euclide
             ar = a % b;
             old_a = a;
-            // If a divides b, the loop never runs and b is printed.
+            // If b divides a, the loop never runs and b is printed.
             old_b = b;
             // Each pass shifts the pair down one step; with 2210 and 7820 the remainders run 2210,
             // 1190, 1020, 170, 0, giving 170.
